@@ -145,7 +145,7 @@ namespace YewTubeDownloader
                         variables.runNumber = Convert.ToInt32(key.GetValue("runNumber"));
                         variables.ProductKey = Convert.ToString(key.GetValue("productKey"));
                         variables.ProductKeyDays = Convert.ToString(key.GetValue("productKeyDays"));
-                        variables.sendEmails = Convert.ToBoolean(key.GetValue("sendEmails"));
+                        variables.sendEmails = Convert.ToBoolean(key.GetValue("sendEmail"));
                         variables.userName = Convert.ToString(key.GetValue("userName"));
                         variables.eMail = Convert.ToString(key.GetValue("eMail"));
                     }

@@ -412,6 +412,7 @@ namespace YewTubeDownloader {
             this.paypalPIC.SizeMode = PictureBoxSizeMode.StretchImage;
             this.paypalPIC.TabIndex = 0;
             this.paypalPIC.TabStop = false;
+            this.paypalPIC.Click += new EventHandler(this.paypalPIC_Click);
             // 
             // pictureBox11
             // 
