@@ -361,6 +361,7 @@ namespace YewTubeDownloader
                 // the process alive.
                 backgroundWorker.CancelAsync();
                 listVideoDownloader.CancelAsync();
+                this.FormClosing -= new System.Windows.Forms.FormClosingEventHandler(this.videoListDownload_FormClosing);
                 Application.Exit();
             }
             catch

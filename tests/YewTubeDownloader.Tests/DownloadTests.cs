@@ -55,6 +55,10 @@ namespace YewTubeDownloader.Tests
                 Assert.Empty(box.Items);
                 Assert.Equal(File.ReadAllBytes(Path.Combine(folder, "aaaaaaaaaaa.720.mp4")), File.ReadAllBytes(first));
                 Assert.Equal(File.ReadAllBytes(Path.Combine(folder, "bbbbbbbbbbb.720.mp4")), File.ReadAllBytes(second));
+
+                // Closing the list window ends the program: Application.Exit closes every form.
+                list.Close();
+                Assert.Empty(Application.OpenForms);
             }
             finally
             {
