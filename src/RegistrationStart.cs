@@ -22,8 +22,8 @@ namespace YewTubeDownloader
             variables.installDate = now;
             key.SetValue("version", this.ProductVersion);
             variables.version = this.ProductVersion;
-            key.SetValue("startup", Environment.SpecialFolder.ApplicationData + @"\YewTuber");
-            variables.startup = Environment.SpecialFolder.ApplicationData + @"\YewTuber";
+            key.SetValue("startup", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber");
+            variables.startup = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber";
             string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"YewTuber\tempDownloads");
             if (!Directory.Exists(path))
             {

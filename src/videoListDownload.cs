@@ -3,10 +3,10 @@
  * video as MP4 into a temporary AppData folder and moves it into variables.VideoCopyTo. Loading
  * the form starts backgroundWorker, whose DoWork filters variables.vidlists into the static
  * dupsRemoved, resolves titles, and downloads one video at a time by joining each download thread.
- * When that loop ends, DoWork starts the listVideoDownloader worker, which walks dupsRemoved again
- * with the same steps. The instance field video carries the format chosen in the current pass to
- * the progress and finish handlers, which update controls through Invoke because they run off the
- * UI thread.
+ * When that loop ends with titles still listed, DoWork starts the listVideoDownloader worker, which
+ * walks dupsRemoved again with the same steps. The instance field video carries the format chosen
+ * in the current pass to the progress and finish handlers, which update controls through Invoke
+ * because they run off the UI thread.
  */
 using System;
 using System.Collections.Generic;
@@ -172,8 +172,8 @@ namespace YewTubeDownloader
                             .First(p => p.VideoType == VideoType.Mp4 && p.Resolution == 0);
                         downloadStatusLBL.Invoke((Action)(() =>
                         downloadStatusLBL.Text = "Parsing " + RemoveIllegalPathCharacters(video.Title)));
-                        // On success, the row at idx2 is replaced by the title. idx2 advances only
-                        // on success.
+                        // On success, the row at idx2 is replaced by the title. idx2 advances on
+                        // failure too, so a failed link keeps its own row.
                         int index = idx2;
                         listBox.Invoke((Action)(() => listBox.Items.RemoveAt(index)));
                         listBox.Invoke((Action)(() => listBox.Items.Insert(index, video.Title)));
@@ -183,6 +183,7 @@ namespace YewTubeDownloader
                     catch (Exception er)
                     {
                         MessageBox.Show(er.Message);
+                        idx2++;
                     }
 
                 }
@@ -202,7 +203,16 @@ namespace YewTubeDownloader
                 string link = dupsRemoved.ElementAt(idx);
                 downloadStatusLBL.Invoke((Action)(() =>
                 downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx].ToString()));
-                var videoInfos = DownloadUrlResolver.GetDownloadUrls(link.ToString(), true);
+                IEnumerable<VideoInfo> videoInfos = Enumerable.Empty<VideoInfo>();
+                try
+                {
+                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link.ToString(), true);
+                }
+                catch
+                {
+
+                }
+                video = null;
                 // Candidate resolutions are tried in ascending order.
                 int[] reso = { 360, 480, 720, 1080 };
                 for (int i = 0; i < 5; i++)
@@ -221,6 +231,13 @@ namespace YewTubeDownloader
 
                     }
 
+                }
+                // A link that did not resolve, or has no MP4 at these resolutions, is skipped and
+                // its row stays in the list.
+                if (video == null)
+                {
+                    idx = idx + 1;
+                    continue;
                 }
 
                 // Signed links must be decrypted before the downloader can fetch them.
@@ -275,12 +292,12 @@ namespace YewTubeDownloader
                 string vibOut = video.Title;
                 // FindString returns the first row whose text starts with the title, ignoring
                 // case, or -1 when no row matches.
-                int vindex = listBox.FindString(vibOut);
+                int vindex = (int)listBox.Invoke((Func<int>)(() => listBox.FindString(vibOut)));
 
                 //highlight the downloaded file
                 if (vindex != -1)
                 {
-                    listBox.SetSelected(vindex, true);
+                    listBox.Invoke((Action)(() => listBox.SetSelected(vindex, true)));
                     // The finished title's row is removed, and the counter label is recomputed
                     // from the rows that remain.
                     listBox.Invoke((Action)(() =>
@@ -433,6 +450,7 @@ namespace YewTubeDownloader
                     catch (Exception er)
                     {
                         MessageBox.Show(er.Message);
+                        idx2++;
                     }
 
                 }
@@ -447,7 +465,16 @@ namespace YewTubeDownloader
                 string link = dupsRemoved.ElementAt(idx);
                 downloadStatusLBL.Invoke((Action)(() =>
                 downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx].ToString()));
-                var videoInfos = DownloadUrlResolver.GetDownloadUrls(link.ToString(), true);
+                IEnumerable<VideoInfo> videoInfos = Enumerable.Empty<VideoInfo>();
+                try
+                {
+                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link.ToString(), true);
+                }
+                catch
+                {
+
+                }
+                video = null;
                 // Same ascending resolution search as in vidCall. The 1080 entry is turned into a
                 // 720 lookup before it is used.
                 int[] reso = { 360, 480, 720, 1080 };
@@ -464,6 +491,11 @@ namespace YewTubeDownloader
 
                     }
 
+                }
+                if (video == null)
+                {
+                    idx = idx + 1;
+                    continue;
                 }
                 if (video.RequiresDecryption)
                 {
@@ -488,8 +520,12 @@ namespace YewTubeDownloader
 
                 idx = idx + 1;
             }
-            // After every link is done, the second worker starts and walks dupsRemoved again.
-            this.listVideoDownloader.RunWorkerAsync();
+            // After every link is done, the second worker walks dupsRemoved again, but only when
+            // titles are left in the list, that is when a download did not finish.
+            if (listBox.Items.Count > 0)
+            {
+                this.listVideoDownloader.RunWorkerAsync();
+            }
         }
 
         /// <summary>
@@ -523,6 +559,10 @@ namespace YewTubeDownloader
         /// </summary>
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (video == null)
+            {
+                return;
+            }
             string vidRaw = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber\tempDownloads\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension));
             string vidConvert = System.IO.Path.Combine(variables.VideoCopyTo + @"\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension));
             try
@@ -563,8 +603,9 @@ namespace YewTubeDownloader
         }
 
         /// <summary>
-        /// Second pass over dupsRemoved, started at the end of backgroundWorker_DoWork. Each link
-        /// gets the same resolve, pick, decrypt, and joined-download steps, with no title lookup.
+        /// Second pass over dupsRemoved, started at the end of backgroundWorker_DoWork when titles
+        /// are left in the list. Each link gets the same resolve, pick, decrypt, and
+        /// joined-download steps, with no title lookup.
         /// </summary>
         private void listVideoDownloader_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -574,7 +615,16 @@ namespace YewTubeDownloader
                 string link = dupsRemoved.ElementAt(idx);
                 downloadStatusLBL.Invoke((Action)(() =>
                 downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx].ToString()));
-                var videoInfos = DownloadUrlResolver.GetDownloadUrls(link.ToString(), true);
+                IEnumerable<VideoInfo> videoInfos = Enumerable.Empty<VideoInfo>();
+                try
+                {
+                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link.ToString(), true);
+                }
+                catch
+                {
+
+                }
+                video = null;
                 int[] reso = { 360, 480, 720, 1080 };
                 for (int xx = 0; xx < 5; xx++)
                 {
@@ -589,6 +639,11 @@ namespace YewTubeDownloader
 
                     }
 
+                }
+                if (video == null)
+                {
+                    idx = idx + 1;
+                    continue;
                 }
                 if (video.RequiresDecryption)
                 {

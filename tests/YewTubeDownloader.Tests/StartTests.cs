@@ -28,6 +28,7 @@ namespace YewTubeDownloader.Tests
             Assert.Equal(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "YewTuber", "tempDownloads"), variables.tempFolder.Replace('\\', '/'));
             Assert.True(Directory.Exists(variables.tempFolder));
             Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.MyVideos), variables.VideoCopyTo);
+            Assert.Equal(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "YewTuber"), variables.startup.Replace('\\', '/'));
             Assert.Matches("^[A-Z2-9]{4}(-[A-Z2-9]{4}){3}$", variables.ProductKey);
             Assert.False(variables.sendEmails);
 
