@@ -26,12 +26,10 @@ namespace YewTubeDownloader.Tests
             File.Delete(second);
             try
             {
-                Form1 main;
                 videoListDownload list = OpenList("https://www.youtube.com/watch?v=aaaaaaaaaaa\r\n"
                     + "https://www.youtube.com/watch?v=bbbbbbbbbbb\r\n"
                     + "https://www.youtube.com/watch?v=aaaaaaaaaaa\r\n"
-                    + "https://vimeo.com/watch?v=ccccccccccc\r\n", out main);
-                Assert.False(main.Visible);
+                    + "https://vimeo.com/watch?v=ccccccccccc\r\n");
                 ListBox box = FormTests.Find<ListBox>(list, "listBox");
 
                 Assert.True(PumpUntilDone(list));
@@ -65,10 +63,9 @@ namespace YewTubeDownloader.Tests
             try
             {
                 // A removed video, then one with no MP4 at 360, 480 or 720, then one that downloads.
-                Form1 main;
                 videoListDownload list = OpenList("https://www.youtube.com/watch?v=eeeeeeeeeee\r\n"
                     + "https://www.youtube.com/watch?v=ddddddddddd\r\n"
-                    + "https://www.youtube.com/watch?v=aaaaaaaaaaa\r\n", out main);
+                    + "https://www.youtube.com/watch?v=aaaaaaaaaaa\r\n");
 
                 Assert.True(PumpUntilDone(list));
                 Assert.Equal(File.ReadAllBytes(Path.Combine(folder, "aaaaaaaaaaa.720.mp4")), File.ReadAllBytes(first));
@@ -108,13 +105,17 @@ namespace YewTubeDownloader.Tests
             return server;
         }
 
-        /// <summary>Puts the links on the clipboard and clicks the main window's button, as a user does.</summary>
-        private static videoListDownload OpenList(string links, out Form1 main)
+        /// <summary>
+        /// Puts the links on the clipboard and clicks the main window's button, as a user does; the
+        /// main window hides itself.
+        /// </summary>
+        private static videoListDownload OpenList(string links)
         {
             Clipboard.SetText(links);
-            main = new Form1();
+            Form1 main = new Form1();
             main.Show();
             FormTests.Find<Button>(main, "videoListBTN").PerformClick();
+            Assert.False(main.Visible);
             return FormTests.Open<videoListDownload>().Single();
         }
 
