@@ -50,10 +50,10 @@ namespace YewTubeDownloader
             key.SetValue("addAmazon", false);
             key.SetValue("addITunes", false);
             key.SetValue("addOnlineCatalog", false);
-            string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.MyMusic);
-            string str4 = Environment.GetFolderPath(Environment.SpecialFolder.MyVideos);
-            key.SetValue("copyTo", folderPath);
-            key.SetValue("videoTo", str4);
+            string musicFolder = Environment.GetFolderPath(Environment.SpecialFolder.MyMusic);
+            string videoFolder = Environment.GetFolderPath(Environment.SpecialFolder.MyVideos);
+            key.SetValue("copyTo", musicFolder);
+            key.SetValue("videoTo", videoFolder);
             key.SetValue("productKey", generate.Key);
             key.SetValue("productKeyDays", generate.doKey(7));
             variables.ProductKey = generate.Key;
@@ -62,13 +62,13 @@ namespace YewTubeDownloader
             key.SetValue("userName", "");
             key.SetValue("eMail", "");
             key.SetValue("sendEmail", 0);
-            string str5 = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
-            str5 = Path.Combine(str5, @"YewTubeDownloader");
-            if (!Directory.Exists(str5))
+            string dataFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
+            dataFolder = Path.Combine(dataFolder, @"YewTubeDownloader");
+            if (!Directory.Exists(dataFolder))
             {
-                Directory.CreateDirectory(str5);
+                Directory.CreateDirectory(dataFolder);
             }
-            appDataFile = Path.Combine(str5, "history.dat");
+            appDataFile = Path.Combine(dataFolder, "history.dat");
             DateTime[] datesIn;
             if (File.Exists(appDataFile))
             {
