@@ -88,7 +88,7 @@ namespace YewTubeDownloader
 
         private void videoListDownload_Load(object sender, EventArgs e)
         {
-            this.Text = "YT Downloader (Version: " + this.ProductVersion.ToString() + ")";
+            this.Text = "YT Downloader (Version: " + this.ProductVersion + ")";
             this.Width = 627;
             this.Height = 793;
             mp4PIC.Image = Resources.useThisLoader;
@@ -129,7 +129,7 @@ namespace YewTubeDownloader
                     // visited.
                     for (int i = dupsRemoved.Count - 1; i >= 0; i--)
                     {
-                        string YTLink = dupsRemoved[i].ToString();
+                        string YTLink = dupsRemoved[i];
                         // Keeps only links containing "youtube.com" that are at most 43 characters
                         // long. For example, a 44-character link is dropped.
                         if (YTLink.IndexOf("youtube.com") == -1 || YTLink.Length >43)
@@ -202,11 +202,11 @@ namespace YewTubeDownloader
             {
                 string link = dupsRemoved.ElementAt(idx);
                 downloadStatusLBL.Invoke((Action)(() =>
-                downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx].ToString()));
+                downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx]));
                 IEnumerable<VideoInfo> videoInfos = Enumerable.Empty<VideoInfo>();
                 try
                 {
-                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link.ToString(), true);
+                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link, true);
                 }
                 catch
                 {
@@ -249,7 +249,7 @@ namespace YewTubeDownloader
 
                 // The file goes to AppData\YewTuber\tempDownloads under the sanitized title plus
                 // extension. The finish handler rebuilds this same path to find the file.
-                var listVideoDownloader = new VideoDownloader(video,
+                var videoDownloader = new VideoDownloader(video,
                     Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber\tempDownloads\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension)));
 
                 variables.downloadName = video.Title;
@@ -257,23 +257,23 @@ namespace YewTubeDownloader
                 convertName = variables.VideoCopyTo + @"\" + RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension);
                 // Fresh handlers are attached to each downloader, so progress and completion come
                 // from whichever download is running.
-                listVideoDownloader.DownloadProgressChanged += listVideoDownloader_DownloadProgressChanged;
-                listVideoDownloader.DownloadFinished += listVideoDownloader_DownloadFinished;
+                videoDownloader.DownloadProgressChanged += videoDownloader_DownloadProgressChanged;
+                videoDownloader.DownloadFinished += videoDownloader_DownloadFinished;
 
                 // There is no Join here, so every download in the list is started without waiting
                 // for the one before it.
-                Thread thread = new Thread(() => listVideoDownloader.Execute()) { IsBackground = true };
+                Thread thread = new Thread(() => videoDownloader.Execute()) { IsBackground = true };
                 thread.Start();
                 idx = idx + 1;
             }
         }
 
-        private void listVideoDownloader_DownloadFinished(object sender, EventArgs e)
+        private void videoDownloader_DownloadFinished(object sender, EventArgs e)
         {
             // Both paths are rebuilt from the current video field with the same sanitizing used
             // when the downloader was created.
-            string vidRaw = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber\tempDownloads\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension));
-            string vidConvert = System.IO.Path.Combine(variables.VideoCopyTo + @"\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension));
+            string vidRaw = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber\tempDownloads\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension));
+            string vidConvert = Path.Combine(variables.VideoCopyTo + @"\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension));
             try
             {
                 
@@ -289,10 +289,9 @@ namespace YewTubeDownloader
                 File.Move(vidRaw, vidConvert);
                 File.Delete(vidRaw);
 
-                string vibOut = video.Title;
                 // FindString returns the first row whose text starts with the title, ignoring
                 // case, or -1 when no row matches.
-                int vindex = (int)listBox.Invoke((Func<int>)(() => listBox.FindString(vibOut)));
+                int vindex = (int)listBox.Invoke((Func<int>)(() => listBox.FindString(video.Title)));
 
                 //highlight the downloaded file
                 if (vindex != -1)
@@ -321,7 +320,7 @@ namespace YewTubeDownloader
         /// Raised by VideoDownloader on its download thread, so all control updates go through
         /// Invoke.
         /// </summary>
-        private void listVideoDownloader_DownloadProgressChanged(object sender, ProgressEventArgs e)
+        private void videoDownloader_DownloadProgressChanged(object sender, ProgressEventArgs e)
         {
             this.Invoke((MethodInvoker)delegate
             {
@@ -405,7 +404,7 @@ namespace YewTubeDownloader
                 {
                     for (int i = dupsRemoved.Count - 1; i >= 0; i--)
                     {
-                        string YTLink = dupsRemoved[i].ToString();
+                        string YTLink = dupsRemoved[i];
                         if (YTLink.IndexOf("youtube.com") == -1 || YTLink.Length > 43)
                         {
                             dupsRemoved.RemoveAt(i);
@@ -464,11 +463,11 @@ namespace YewTubeDownloader
             {
                 string link = dupsRemoved.ElementAt(idx);
                 downloadStatusLBL.Invoke((Action)(() =>
-                downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx].ToString()));
+                downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx]));
                 IEnumerable<VideoInfo> videoInfos = Enumerable.Empty<VideoInfo>();
                 try
                 {
-                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link.ToString(), true);
+                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link, true);
                 }
                 catch
                 {
@@ -503,15 +502,15 @@ namespace YewTubeDownloader
                 }
 
 
-                var listVideoDownloader = new VideoDownloader(video,
+                var videoDownloader = new VideoDownloader(video,
                     Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber\tempDownloads\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension)));
 
                 variables.downloadName = video.Title;
                 rawFile = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber\tempDownloads\" + video.Title + video.VideoExtension;
                 convertName = variables.VideoCopyTo + @"\" + RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension);
-                listVideoDownloader.DownloadProgressChanged += listVideoDownloader_DownloadProgressChanged;
-                listVideoDownloader.DownloadFinished += listVideoDownloader_DownloadFinished;
-                Thread thread = new Thread(() => listVideoDownloader.Execute()) { IsBackground = true };
+                videoDownloader.DownloadProgressChanged += videoDownloader_DownloadProgressChanged;
+                videoDownloader.DownloadFinished += videoDownloader_DownloadFinished;
+                Thread thread = new Thread(() => videoDownloader.Execute()) { IsBackground = true };
                 thread.Start();
                 // Join blocks until this download finishes, so downloads run one after another.
                 // This keeps the video field and the single progress bar tied to the current
@@ -563,8 +562,8 @@ namespace YewTubeDownloader
             {
                 return;
             }
-            string vidRaw = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber\tempDownloads\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension));
-            string vidConvert = System.IO.Path.Combine(variables.VideoCopyTo + @"\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension));
+            string vidRaw = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber\tempDownloads\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension));
+            string vidConvert = Path.Combine(variables.VideoCopyTo + @"\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension));
             try
             {
 
@@ -578,8 +577,7 @@ namespace YewTubeDownloader
                 File.Move(vidRaw, vidConvert);
                 File.Delete(vidRaw);
 
-                string vibOut = video.Title;
-                int vindex = listBox.FindString(vibOut);
+                int vindex = listBox.FindString(video.Title);
 
                 //highlight the downloaded file
                 if (vindex != -1)
@@ -614,11 +612,11 @@ namespace YewTubeDownloader
             {
                 string link = dupsRemoved.ElementAt(idx);
                 downloadStatusLBL.Invoke((Action)(() =>
-                downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx].ToString()));
+                downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx]));
                 IEnumerable<VideoInfo> videoInfos = Enumerable.Empty<VideoInfo>();
                 try
                 {
-                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link.ToString(), true);
+                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link, true);
                 }
                 catch
                 {
@@ -651,15 +649,15 @@ namespace YewTubeDownloader
                 }
 
 
-                var listVideoDownloader = new VideoDownloader(video,
+                var videoDownloader = new VideoDownloader(video,
                     Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber\tempDownloads\", RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension)));
 
                 variables.downloadName = video.Title;
                 rawFile = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\YewTuber\tempDownloads\" + video.Title + video.VideoExtension;
                 convertName = variables.VideoCopyTo + @"\" + RemoveIllegalPathCharacters(video.Title) + RemoveIllegalPathCharacters(video.VideoExtension);
-                listVideoDownloader.DownloadProgressChanged += listVideoDownloader_DownloadProgressChanged;
-                listVideoDownloader.DownloadFinished += listVideoDownloader_DownloadFinished;
-                Thread thread = new Thread(() => listVideoDownloader.Execute()) { IsBackground = true };
+                videoDownloader.DownloadProgressChanged += videoDownloader_DownloadProgressChanged;
+                videoDownloader.DownloadFinished += videoDownloader_DownloadFinished;
+                Thread thread = new Thread(() => videoDownloader.Execute()) { IsBackground = true };
                 thread.Start();
                 thread.Join();
 
