@@ -10,7 +10,7 @@ namespace YewTubeDownloader.Tests
     using System.Windows.Forms;
     using Xunit;
 
-    /// <summary>Job 4: a pasted list downloaded as MP4 files from the YouTube stand-in server.</summary>
+    /// <summary>A pasted list downloaded as MP4 files from the YouTube stand-in server.</summary>
     public class DownloadTests
     {
         [Fact]

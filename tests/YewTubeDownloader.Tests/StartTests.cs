@@ -5,7 +5,7 @@ namespace YewTubeDownloader.Tests
     using Microsoft.Win32;
     using Xunit;
 
-    /// <summary>Job 1: the first start's settings. HOME is a fresh folder (see README).</summary>
+    /// <summary>The first start's settings. HOME is a fresh folder (see README).</summary>
     public class StartTests
     {
         private const string AppInfo = @"SOFTWARE\TallaRel\YewTube MP3 Downloader\appInfo";
