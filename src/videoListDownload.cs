@@ -34,7 +34,7 @@ namespace YewTubeDownloader
         public string link;
         public string waveOutput;
         public string saveFileName;
-        public string resetLength;
+        public string shortTitle;
         public int rez;
         public int timeLeft;
         /// <summary>
@@ -330,16 +330,16 @@ namespace YewTubeDownloader
                 // ...".
                 if (input.Length > 60)
                 {
-                    resetLength = input.Substring(0, 56) + " ...";
+                    shortTitle = input.Substring(0, 56) + " ...";
                 }
                 else
                 {
-                    resetLength = variables.downloadName;
+                    shortTitle = variables.downloadName;
                 }
                 // ProgressPercentage is a double here, and the cast truncates it for the bar.
                 progressBar.Value = (int)e.ProgressPercentage;
                 downloadStatusLBL.Invoke((Action)(() =>
-                downloadStatusLBL.Text = "Downloading " + resetLength));
+                downloadStatusLBL.Text = "Downloading " + shortTitle));
                 // Shows up to two decimals. For example, 42.456 displays as "42.46%" and 50.0 as
                 // "50%".
                 downloadPercentageLBL.Text = string.Format("{0}%", string.Format("{0:0.##}", e.ProgressPercentage));
@@ -538,15 +538,15 @@ namespace YewTubeDownloader
                 string input = variables.downloadName;
                 if (input.Length > 60)
                 {
-                    resetLength = input.Substring(0, 56) + " ...";
+                    shortTitle = input.Substring(0, 56) + " ...";
                 }
                 else
                 {
-                    resetLength = variables.downloadName;
+                    shortTitle = variables.downloadName;
                 }
                 progressBar.Value = e.ProgressPercentage;
                 downloadStatusLBL.Invoke((Action)(() =>
-                downloadStatusLBL.Text = "Downloading " + resetLength));
+                downloadStatusLBL.Text = "Downloading " + shortTitle));
                 downloadPercentageLBL.Text = string.Format("{0}%", string.Format("{0:0.##}", e.ProgressPercentage));
                 progressBar.Update();
             });
