@@ -129,7 +129,18 @@ namespace YewTubeDownloader.Tests
                 .GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
             return FormTests.PumpUntil(() =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToArray())
+                // A worker thread's box can join the open forms while they are read, or before its window is
+                // made: such a box is answered on a later pump.
+                Form[] boxes;
+                try
+                {
+                    boxes = Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm" && form.IsHandleCreated).ToArray();
+                }
+                catch (InvalidOperationException)
+                {
+                    return false;
+                }
+                foreach (Form box in boxes)
                 {
                     box.Invoke((Action)box.Close);
                 }
