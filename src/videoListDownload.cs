@@ -203,15 +203,7 @@ namespace YewTubeDownloader
                 string link = dupsRemoved.ElementAt(idx);
                 downloadStatusLBL.Invoke((Action)(() =>
                 downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx]));
-                IEnumerable<VideoInfo> videoInfos = Enumerable.Empty<VideoInfo>();
-                try
-                {
-                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link, true);
-                }
-                catch
-                {
-
-                }
+                IEnumerable<VideoInfo> videoInfos = ResolveFormats(link);
                 video = null;
                 // Candidate resolutions are tried in ascending order.
                 int[] reso = { 360, 480, 720, 1080 };
@@ -347,6 +339,22 @@ namespace YewTubeDownloader
             });
         }
 
+        /// <summary>
+        /// The formats a link offers, or none when the link cannot be resolved, so that the
+        /// download loops skip it.
+        /// </summary>
+        private static IEnumerable<VideoInfo> ResolveFormats(string link)
+        {
+            try
+            {
+                return DownloadUrlResolver.GetDownloadUrls(link, true);
+            }
+            catch
+            {
+                return Enumerable.Empty<VideoInfo>();
+            }
+        }
+
         private string RemoveIllegalPathCharacters(string path)
         {
             // Joins the invalid file-name and path characters into one escaped regex character
@@ -464,15 +472,7 @@ namespace YewTubeDownloader
                 string link = dupsRemoved.ElementAt(idx);
                 downloadStatusLBL.Invoke((Action)(() =>
                 downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx]));
-                IEnumerable<VideoInfo> videoInfos = Enumerable.Empty<VideoInfo>();
-                try
-                {
-                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link, true);
-                }
-                catch
-                {
-
-                }
+                IEnumerable<VideoInfo> videoInfos = ResolveFormats(link);
                 video = null;
                 // Same ascending resolution search as in vidCall. The 1080 entry is turned into a
                 // 720 lookup before it is used.
@@ -613,15 +613,7 @@ namespace YewTubeDownloader
                 string link = dupsRemoved.ElementAt(idx);
                 downloadStatusLBL.Invoke((Action)(() =>
                 downloadStatusLBL.Text = "Downloading: " + dupsRemoved[idx]));
-                IEnumerable<VideoInfo> videoInfos = Enumerable.Empty<VideoInfo>();
-                try
-                {
-                    videoInfos = DownloadUrlResolver.GetDownloadUrls(link, true);
-                }
-                catch
-                {
-
-                }
+                IEnumerable<VideoInfo> videoInfos = ResolveFormats(link);
                 video = null;
                 int[] reso = { 360, 480, 720, 1080 };
                 for (int xx = 0; xx < 5; xx++)
